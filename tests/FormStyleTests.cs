@@ -65,21 +65,21 @@ namespace FormStyle.Tests
             {
                 skin.FormOpacity = 0.8f;
                 ButtenEx.ButtenEx max = Skin.Find<ButtenEx.ButtenEx>(skin, "maxLabel");
-                Image designed = max.Image;
+                Func<Image[]> pictures = () => new[] { max.Image, max.MouseEnterImage, max.MouseDownImage };
+                Image[] designed = pictures();
 
                 Skin.Raise(max, "OnClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Maximized, skin.WindowState);
                 Assert.Equal(1, skin.Opacity);
-                Image maximised = max.Image;
-                Assert.NotNull(maximised);
-                Assert.NotSame(designed, maximised);
-                Assert.NotSame(max.MouseEnterImage, max.MouseDownImage);
+                Image[] maximised = pictures();
+                for (int i = 0; i < 3; i++)
+                    Assert.NotSame(designed[i], maximised[i]);
 
                 Skin.Raise(max, "OnClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Normal, skin.WindowState);
                 Assert.Equal(0.8f, (float)skin.Opacity);
-                Assert.NotNull(max.Image);
-                Assert.NotSame(maximised, max.Image);
+                for (int i = 0; i < 3; i++)
+                    Assert.NotSame(maximised[i], pictures()[i]);
             }
         }
 
