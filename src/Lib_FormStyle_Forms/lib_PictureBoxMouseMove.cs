@@ -15,7 +15,7 @@ namespace PictureBoxMouseMove
             HTTRANSPARENT = -1,
             HTLEFT = 10,
             HTRIGHT = 11,
-            HTCAPTION = 12,
+            HTTOP = 12,
             HTTOPLEFT = 13,
             HTTOPRIGHT = 14,
             HTBOTTOM = 15,
@@ -119,8 +119,8 @@ namespace PictureBoxMouseMove
             {
                 if (p.Y <= 5)
                 {
-                    m.Result = (IntPtr)(int)HitTest.HTCAPTION;
-                    intDir = (int)HitTest.HTCAPTION;
+                    m.Result = (IntPtr)(int)HitTest.HTTOP;
+                    intDir = (int)HitTest.HTTOP;
                 }
             }
 
