@@ -82,7 +82,7 @@ namespace PictureBoxMouseMove
             if (m.Msg != WM_NCHITTEST)
                 return;
 
-            Point p = new Point((int)m.LParam & 0xFFFF, (int)m.LParam >> 16 & 0xFFFF);
+            Point p = new Point((short)((int)m.LParam & 0xFFFF), (short)((int)m.LParam >> 16 & 0xFFFF));
             p = PointToClient(p);
             int intDir = -1;
             if (bTopLeft)
