@@ -24,8 +24,7 @@ namespace FormStyle
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             base.WndProc(ref m);
-            int i = m.Msg;
-            if (i == WM_NCHITTEST)
+            if (m.Msg == WM_NCHITTEST)
                 m.Result = (IntPtr)(-1);
 
         }

@@ -57,12 +57,8 @@ namespace FormStyle
         /// </summary>
         public void NoneBorder()
         {
-            int CP = WS_SYSMENU;
-            int EX = WS_MINIMIZEBOX;
-
-            int style = 0;
-            style = GetWindowLong(new HandleRef(skin_form, skin_form.Handle), -16);
-            SetWindowLong(new HandleRef(skin_form, skin_form.Handle), -16, style | CP | EX);
+            int style = GetWindowLong(new HandleRef(skin_form, skin_form.Handle), -16);
+            SetWindowLong(new HandleRef(skin_form, skin_form.Handle), -16, style | WS_SYSMENU | WS_MINIMIZEBOX);
         }
 
     }

@@ -106,8 +106,7 @@ namespace PanelMouseMove
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             base.WndProc(ref m);
-            int i = m.Msg;
-            if (i == WM_NCHITTEST)
+            if (m.Msg == WM_NCHITTEST)
                 m.Result = (IntPtr)(-1);
         }
     }
